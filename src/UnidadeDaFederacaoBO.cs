@@ -7,15 +7,15 @@ namespace Domain.Financeiro
 	public class UnidadeDaFederacaoBO : BasicBO
 	{
 		private string sigla;
-		private string inome;
+		private string nome;
 
-		private int? iIdCsrtNFeHomologacao;
+		private int? idCsrtNFeHomologacao;
 
-		private int? iIdCsrtNFeProducao;
+		private int? idCsrtNFeProducao;
 
-		private string iCsrtNFeHomologacao;
+		private string csrtNFeHomologacao;
 
-		private string iCsrtNFeProducao;
+		private string csrtNFeProducao;
 
 		public string Sigla
 		{
@@ -34,67 +34,67 @@ namespace Domain.Financeiro
 
 		public string Nome
 		{
-			get { return inome; }
+			get { return nome; }
 			set
 			{
-				if (inome == value)
+				if (nome == value)
 					return;
 
-				inome = value;
+				nome = value;
 				RaisePropertyChanged ( PropertyNames.Nome );
 			}
 		}
 
 		public int? IdCsrtNFeHomologacao
 		{
-			get { return iIdCsrtNFeHomologacao; }
+			get { return idCsrtNFeHomologacao; }
 			set
 			{
 				// Nullable comparison: null equals null, and null never equals a number, so
 				// clearing a set id raises a change once.
-				if (iIdCsrtNFeHomologacao == value)
+				if (idCsrtNFeHomologacao == value)
 					return;
 
-				iIdCsrtNFeHomologacao = value;
+				idCsrtNFeHomologacao = value;
 				RaisePropertyChanged ( PropertyNames.IdCsrtNFeHomologacao );
 			}
 		}
 
 		public int? IdCsrtNFeProducao
 		{
-			get { return iIdCsrtNFeProducao; }
+			get { return idCsrtNFeProducao; }
 			set
 			{
-				if (iIdCsrtNFeProducao == value)
+				if (idCsrtNFeProducao == value)
 					return;
 
-				iIdCsrtNFeProducao = value;
+				idCsrtNFeProducao = value;
 				RaisePropertyChanged ( PropertyNames.IdCsrtNFeProducao );
 			}
 		}
 
 		public string CsrtNFeHomologacao
 		{
-			get { return iCsrtNFeHomologacao; }
+			get { return csrtNFeHomologacao; }
 			set
 			{
-				if (iCsrtNFeHomologacao == value)
+				if (csrtNFeHomologacao == value)
 					return;
 
-				iCsrtNFeHomologacao = value;
+				csrtNFeHomologacao = value;
 				RaisePropertyChanged ( PropertyNames.CsrtNFeHomologacao );
 			}
 		}
 
 		public string CsrtNFeProducao
 		{
-			get { return iCsrtNFeProducao; }
+			get { return csrtNFeProducao; }
 			set
 			{
-				if (iCsrtNFeProducao == value)
+				if (csrtNFeProducao == value)
 					return;
 
-				iCsrtNFeProducao = value;
+				csrtNFeProducao = value;
 				RaisePropertyChanged ( PropertyNames.CsrtNFeProducao );
 			}
 		}
